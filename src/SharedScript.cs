@@ -1,0 +1,19 @@
+using UnityEngine;
+using System.Xml.Serialization;
+
+/// <summary>
+/// Holds one material and an object array; Start and Update are empty.
+/// </summary>
+public class SharedScript : MonoBehaviour
+{
+    public Material m_matShared;
+    public GameObject[] m_arrShared;
+
+	void Start ()
+	{
+	}
+	
+	void Update ()
+	{
+	}
+}
