@@ -9,6 +9,25 @@ using UnityEngine;
 //	will have to reset when quiting the game.
 //
 
+	/**
+	 * Title, Goal and the running count of one achievement
+	 **/
+	public struct SCOUNT
+	{
+		public SCOUNT(string strName, int iCount)
+		{
+			this.strName = strName;
+			this.iCount = iCount;
+			iCurrentCount = 0;
+			arrReward = null;
+		}
+		
+		public string	strName;
+		public int		iCount;
+		public int		iCurrentCount;
+		public int[]	arrReward;
+	}
+
 	public class AchievementDataScript
 	{
 		//

@@ -34,6 +34,13 @@ public class ControlSensitivityScript : MonoBehaviour
 		GameManager.ehSensitivityControl = SetControl;
 	}
 	
+	/**
+	 * 컨트롤 객체 지정 
+	 **/
+	private void SetControl(GameObject objControl)
+	{
+	}
+	
 	private void OnStart()
 	{
 	}

@@ -26,12 +26,12 @@ public class LocalizedAsset : MonoBehaviour
     {
         // Awake runs before Start on every component, so the target is localized before other
         // scripts read it.
-        this.LocalizeAsset(this.localizeTarget);
+        LocalizeAsset(this.localizeTarget);
     }
 
     public void LocalizeAsset()
     {
-        this.LocalizeAsset(this.localizeTarget);
+        LocalizeAsset(this.localizeTarget);
     }
 
     public static void LocalizeAsset(UnityEngine.Object target)
