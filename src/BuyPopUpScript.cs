@@ -34,6 +34,7 @@ public class BuyPopUpScript : MonoBehaviour
 	 **/
 	private void SetControl(GameObject gControl)
 	{
+		m_objControl = gControl;
 	}
 	
 	// Update is called once per frame

@@ -148,6 +148,8 @@ public class GunDataScript
 	
 	private void LoadGun()
 	{
+		// 세트마다 구매 횟수 하나
+		m_arrGunPurchaseCount = new int[ObjectiveDataScript.MAX_SET];
 	}
 }//	class GunDataScript
 #endregion

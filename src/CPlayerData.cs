@@ -19,9 +19,11 @@ public struct PlayerData
 	{
 		set
 		{
-			// Copies value.Length entries, so the new array must be no longer than the decal
-			// array, which must already be allocated; a shorter array leaves the remaining flags
-			// unchanged.
+			// Allocates the decal array of MAX_DECAL flags on first use, then copies value.Length
+			// entries, so the new array must be no longer than MAX_DECAL; a shorter array leaves
+			// the remaining flags unchanged.
+			if(m_arrDecal == null)
+				m_arrDecal = new bool[MAX_DECAL];
 			for(int i=0; i<value.Length; ++i)
 			{
 				m_arrDecal[i] = value[i];

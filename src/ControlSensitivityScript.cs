@@ -39,6 +39,7 @@ public class ControlSensitivityScript : MonoBehaviour
 	 **/
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	private void OnStart()

@@ -31,6 +31,7 @@ public class DailyMissionPopUpScript : MonoBehaviour
 	
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	private void SetKill(int iKill)

@@ -45,6 +45,7 @@ public class DailyMissionScript : MonoBehaviour
 	
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	/**

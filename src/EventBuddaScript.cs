@@ -24,6 +24,7 @@ public class EventBuddaScript : MonoBehaviour
 	
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	// Update is called once per frame

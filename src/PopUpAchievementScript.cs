@@ -31,6 +31,7 @@ public class PopUpAchievementScript : MonoBehaviour
 	 **/
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 

@@ -90,6 +90,7 @@ public class PopUpBlitTimeScript : MonoBehaviour
 	 **/
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	/**

@@ -28,6 +28,7 @@ public class PopUpEventHottimeScript : MonoBehaviour
 	 **/
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	

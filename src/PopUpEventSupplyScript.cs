@@ -25,6 +25,7 @@ public class PopUpEventSupplyScript : MonoBehaviour
 	 **/
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	// update

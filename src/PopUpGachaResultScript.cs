@@ -25,6 +25,7 @@ public class PopUpGachaResultScript : MonoBehaviour
 	 **/
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	/**

@@ -65,6 +65,7 @@ public class PopUpGachaScript : MonoBehaviour
 	 **/
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	private void TestGamble()

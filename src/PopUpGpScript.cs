@@ -76,6 +76,7 @@ public class PopUpGpScript : MonoBehaviour
 	 **/
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	/**

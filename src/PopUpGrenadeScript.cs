@@ -92,6 +92,7 @@ public class PopUpGrenadeScript : MonoBehaviour
 	 **/
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	/**

@@ -70,6 +70,7 @@ public class PopUpGunListScript : MonoBehaviour
 	 **/
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	

@@ -72,6 +72,7 @@ public class PopUpHellGateUpgradeScript : MonoBehaviour
 	 **/
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	// 종료

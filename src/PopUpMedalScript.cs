@@ -44,6 +44,7 @@ public class PopUpMedalScript : CommonSocialFeedScript
 	 **/
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	/**

@@ -27,6 +27,7 @@ public class PopUpObjectiveScript : MonoBehaviour {
 	//컨트롤 객체 지정
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 
 	private void OnStart()

@@ -51,6 +51,7 @@ public class PopUpScript : MonoBehaviour
 	 **/
 	public void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	public void SetMessage(eMessagePopUp eMessage, string strMessage)

@@ -18,6 +18,7 @@ public class PopUpTrophyListScript : MonoBehaviour
 	//컨트롤 객체 지정
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	//title

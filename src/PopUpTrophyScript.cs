@@ -33,6 +33,7 @@ public class PopUpTrophyScript : CommonSocialFeedScript
 	// NOTICE :	Local 에서만 사용 중
 	private void SetControl(GameObject objControl)
 	{
+		m_objControl = objControl;
 	}
 	
 	/**
