@@ -1,6 +1,7 @@
 // The start: plays the engine's part, which these machines lack, over the game's scripts.
 // Every MonoBehaviour script of the game goes on a GameObject of its own (Awake runs), then each
-// gets Start and one Update, and the popup and game handlers they registered are printed.
+// gets Start and one Update, and the popup and game handlers they registered are printed; then
+// each data script loads its table, as the game does when it starts.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -13,6 +14,14 @@ public static class Program
 		StartScripts();
 		PrintHandlers(typeof(MenuDirector));
 		PrintHandlers(typeof(GameManager));
+		LoadTable(new ClearBonusScritp().Init);
+		LoadTable(new LevelDataScript().Init);
+		LoadTable(new SupplyDataScript().Init);
+		LoadTable(new SNSBonusScript().Init);
+		LoadTable(new AdPopCornRewardDataScript().Init);
+		LoadTable(new ItemDataScript().Init);
+		LoadTable(new GunDataScript().Init);
+		LoadTable(new ObjectiveDataScript().LoadObjectiveData);
 	}
 
 	public static List<GameObject> StartScripts()
@@ -32,6 +41,12 @@ public static class Program
 		foreach(GameObject obj in listObject)
 			obj.SendMessage("Update");
 		return listObject;
+	}
+
+	private static void LoadTable(Action load)
+	{
+		load();
+		Console.WriteLine(load.Method.DeclaringType.Name + "." + load.Method.Name + " -> loaded");
 	}
 
 	private static void PrintHandlers(Type holder)

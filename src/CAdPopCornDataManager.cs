@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections;
+using System.Xml;
 
 //-------------------------------------
 //------- Ad PopCorn Reward Setting----
@@ -59,6 +60,22 @@ public class AdPopCornRewardDataScript
 	 **/
 	private void LoadData()
 	{
+		TextAsset textXml = (TextAsset)Resources.Load("TABLE/AdPopCornRewardData", typeof(TextAsset));
+		XmlDocument doc = new XmlDocument();
+		doc.XmlResolver = null;
+		doc.LoadXml(textXml.text);
+		
+		XmlNodeList List = doc.SelectNodes("root/DATA");
+		m_arrRewardData = new ArrayList(List.Count);
+		
+		foreach(XmlNode X in List)
+		{
+			string strKey = (X.SelectNodes("Key")[0])["Value"].InnerText;
+			int iCategory = int.Parse((X.SelectNodes("Category")[0])["Value"].InnerText);
+			int iCount = int.Parse((X.SelectNodes("Count")[0])["Value"].InnerText);
+			
+			m_arrRewardData.Add(new AdPopCornRewardData(strKey, iCategory, iCount));
+		}
 	}
 }//	class AdPopCornRewardDataScript
 #endregion

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
+using System.Xml;
 
 //-------------------------------
 //------- Gun Data Setting-------
@@ -150,6 +151,37 @@ public class GunDataScript
 	{
 		// 세트마다 구매 횟수 하나
 		m_arrGunPurchaseCount = new int[ObjectiveDataScript.MAX_SET];
+		
+		TextAsset textXml = (TextAsset)Resources.Load("TABLE/GunData", typeof(TextAsset));
+		XmlDocument doc = new XmlDocument();
+		doc.XmlResolver = null;
+		doc.LoadXml(textXml.text);
+		
+		XmlNodeList List = doc.SelectNodes("root/DATA");
+		m_arrGunData = new ArrayList(List.Count);
+		
+		foreach(XmlNode X in List)
+		{
+			GunData gunData = new GunData();
+			gunData.iId = int.Parse((X.SelectNodes("ID")[0])["Value"].InnerText);
+			gunData.iCategory = int.Parse((X.SelectNodes("Category")[0])["Value"].InnerText);
+			gunData.strName = (X.SelectNodes("Name")[0])["Value"].InnerText;
+			gunData.iMp = int.Parse((X.SelectNodes("MP")[0])["Value"].InnerText);
+			gunData.iClearGp = int.Parse((X.SelectNodes("ClearGP")[0])["Value"].InnerText);
+			gunData.iDifficulty = int.Parse((X.SelectNodes("Difficulty")[0])["Value"].InnerText);
+			gunData.iMaxLevel = int.Parse((X.SelectNodes("MaxLevel")[0])["Value"].InnerText);
+			gunData.fDamage = float.Parse((X.SelectNodes("Damage")[0])["Value"].InnerText);
+			gunData.iBullet = int.Parse((X.SelectNodes("Bullet")[0])["Value"].InnerText);
+			gunData.iTotalBullet = int.Parse((X.SelectNodes("TotalBullet")[0])["Value"].InnerText);
+			gunData.fDuration = float.Parse((X.SelectNodes("Duration")[0])["Value"].InnerText);
+			gunData.fUpgradeDamage = float.Parse((X.SelectNodes("UpgradeDamage")[0])["Value"].InnerText);
+			gunData.iUpgradeBullet = int.Parse((X.SelectNodes("UpgradeBullet")[0])["Value"].InnerText);
+			gunData.fUpgradeShootingSpeed = float.Parse((X.SelectNodes("UpgradeShootingSpeed")[0])["Value"].InnerText);
+			gunData.fUpgradeDuration = float.Parse((X.SelectNodes("UpgradeDuration")[0])["Value"].InnerText);
+			gunData.iUpgradeTotalBullet = int.Parse((X.SelectNodes("UpgradeTotalBullet")[0])["Value"].InnerText);
+			
+			m_arrGunData.Add(gunData);
+		}
 	}
 }//	class GunDataScript
 #endregion

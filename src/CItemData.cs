@@ -83,6 +83,13 @@ public class ItemDataScript
 	 **/
 	private void LoadItemData()
 	{
+		m_AllItem = new SItem[(int)ITEM.MAX_ITEM];
+		
+		for(int i=0; i<(int)ITEM.MAX_ITEM; ++i)
+		{
+			m_AllItem[i].iId = FIRST_ID + i;
+			m_AllItem[i].strName = ((ITEM)i).ToString();
+		}
 	}
 }//	class ItemDataScript
 #endregion

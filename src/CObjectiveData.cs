@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Xml;
 using UnityEngine;
 
 //-------------------------------
@@ -63,6 +64,44 @@ public class ObjectiveDataScript
 	 **/
 	public void LoadObjectiveData()
 	{
+		TextAsset textXml = (TextAsset)Resources.Load("TABLE/ObjectiveData", typeof(TextAsset));
+		XmlDocument doc = new XmlDocument();
+		doc.XmlResolver = null;
+		doc.LoadXml(textXml.text);
+		
+		XmlNodeList List = doc.SelectNodes("root/DATA");
+		m_arrObjectiveDataList = new ArrayList[MAX_SET];
+		m_arrSetGroupCount = new int[MAX_SET];
+		for(int i=0; i<MAX_SET; ++i)
+		{
+			m_arrObjectiveDataList[i] = new ArrayList();
+		}
+		
+		foreach(XmlNode X in List)
+		{
+			ObjectiveData oData = new ObjectiveData();
+			oData.iSet = int.Parse((X.SelectNodes("Set")[0])["Value"].InnerText);
+			oData.iGroup = int.Parse((X.SelectNodes("Group")[0])["Value"].InnerText);
+			oData.iId = int.Parse((X.SelectNodes("ID")[0])["Value"].InnerText);
+			oData.iKind = int.Parse((X.SelectNodes("Kind")[0])["Value"].InnerText);
+			oData.bAlwaysCheck = bool.Parse((X.SelectNodes("AlwaysCheck")[0])["Value"].InnerText);
+			oData.iValue1 = int.Parse((X.SelectNodes("Value1")[0])["Value"].InnerText);
+			oData.iValue2 = int.Parse((X.SelectNodes("Value2")[0])["Value"].InnerText);
+			oData.iExp = int.Parse((X.SelectNodes("Exp")[0])["Value"].InnerText);
+			oData.iGp = int.Parse((X.SelectNodes("GP")[0])["Value"].InnerText);
+			
+			// A group counts once in its set, at its first row.
+			bool bNewGroup = true;
+			foreach(ObjectiveData oSetData in m_arrObjectiveDataList[oData.iSet])
+			{
+				if(oSetData.iGroup == oData.iGroup)
+					bNewGroup = false;
+			}
+			if(bNewGroup)
+				++m_arrSetGroupCount[oData.iSet];
+			
+			m_arrObjectiveDataList[oData.iSet].Add(oData);
+		}
 	}
 	
 	private void ReadObjectiveData()

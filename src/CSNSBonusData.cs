@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Xml;
 using UnityEngine;
 
 //-------------------------------
@@ -54,10 +55,28 @@ public class SNSBonusScript
 		
 	private void LoadBonus(ArrayList arrData, string strName)
 	{
+		TextAsset textXml = (TextAsset)Resources.Load("TABLE/" + strName, typeof(TextAsset));
+		XmlDocument doc = new XmlDocument();
+		doc.XmlResolver = null;
+		doc.LoadXml(textXml.text);
+		
+		XmlNodeList List = doc.SelectNodes("root/DATA");
+		
+		foreach(XmlNode X in List)
+		{
+			int iId = int.Parse((X.SelectNodes("ID")[0])["Value"].InnerText);
+			int iBonusGranade = int.Parse((X.SelectNodes("Bonus_Granade")[0])["Value"].InnerText);
+			int iBonusBullet = int.Parse((X.SelectNodes("Bonus_Bullet")[0])["Value"].InnerText);
+			int iBonusGp = int.Parse((X.SelectNodes("Bonus_GP")[0])["Value"].InnerText);
+			
+			arrData.Add(new SnsBonusData(iId, iBonusGranade, iBonusBullet, iBonusGp));
+		}
 	}
 	
 	private void LoadFaceBookBonus ()
 	{				
+		m_arrFaceBookData = new ArrayList();
+		LoadBonus(m_arrFaceBookData, "FaceBookBonusData");
 	}
 }//	class SNSBonusScript
 #endregion

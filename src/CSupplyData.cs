@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections;
+using System.Xml;
 
 //-------------------------------
 //------- Supply Setting----------
@@ -54,6 +55,29 @@ public class SupplyDataScript
 		
 	private void LoadSupply ()
 	{		
+		TextAsset textXml = (TextAsset)Resources.Load("TABLE/SupplyData", typeof(TextAsset));
+		XmlDocument doc = new XmlDocument();
+		doc.XmlResolver = null;
+		doc.LoadXml(textXml.text);
+		
+		XmlNodeList List = doc.SelectNodes("root/DATA");
+		m_arrSupplyData = new ArrayList(List.Count);
+		
+		foreach(XmlNode X in List)
+		{
+			SupplyData supply = new SupplyData();
+			supply.m_iId = int.Parse((X.SelectNodes("ID")[0])["Value"].InnerText);
+			supply.m_eType = (eSUPPLY)int.Parse((X.SelectNodes("Type")[0])["Value"].InnerText);
+			supply.m_iBonus_Granade = int.Parse((X.SelectNodes("Bonus_Granade")[0])["Value"].InnerText);
+			supply.m_iBonus_Bullet = int.Parse((X.SelectNodes("Bonus_Bullet")[0])["Value"].InnerText);
+			supply.m_iBonus_Gp = int.Parse((X.SelectNodes("Bonus_GP")[0])["Value"].InnerText);
+			supply.m_iValue1 = int.Parse((X.SelectNodes("Value1")[0])["Value"].InnerText);
+			supply.m_iValue2 = int.Parse((X.SelectNodes("Value2")[0])["Value"].InnerText);
+			supply.m_iValue3 = int.Parse((X.SelectNodes("Value3")[0])["Value"].InnerText);
+			supply.m_strTitle = (X.SelectNodes("Title")[0])["Value"].InnerText;
+			
+			m_arrSupplyData.Add(supply);
+		}
 	}
 }//	class SupplyDataScript
 #endregion

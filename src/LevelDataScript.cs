@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections;
+using System.Xml;
 
 //-------------------------------
 //------- Level Setting----------
@@ -29,6 +30,25 @@ public class LevelDataScript
 	 **/
 	private void LoadLevelData()
 	{
+		TextAsset textXml = (TextAsset)Resources.Load("TABLE/LevelData", typeof(TextAsset));
+		XmlDocument doc = new XmlDocument();
+		doc.XmlResolver = null;
+		doc.LoadXml(textXml.text);
+		
+		XmlNodeList List = doc.SelectNodes("root/DATA");
+		arrLevelData = new ArrayList(List.Count);
+		
+		foreach(XmlNode X in List)
+		{
+			Level level = new Level();
+			level.iId = int.Parse((X.SelectNodes("ID")[0])["Value"].InnerText);
+			level.strLevel = (X.SelectNodes("Level")[0])["Value"].InnerText;
+			level.iScore = int.Parse((X.SelectNodes("Score")[0])["Value"].InnerText);
+			level.fPlusExp = float.Parse((X.SelectNodes("PlusExp")[0])["Value"].InnerText);
+			level.fPlusHealth = float.Parse((X.SelectNodes("PlusHealth")[0])["Value"].InnerText);
+			
+			arrLevelData.Add(level);
+		}
 	}
 }//	class Level
 #endregion
