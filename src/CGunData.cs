@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
+using System.Globalization;
 
 //-------------------------------
 //------- Gun Data Setting-------
@@ -170,14 +171,14 @@ public class GunDataScript
 			gunData.iClearGp = int.Parse((X.SelectNodes("ClearGP")[0])["Value"].InnerText);
 			gunData.iDifficulty = int.Parse((X.SelectNodes("Difficulty")[0])["Value"].InnerText);
 			gunData.iMaxLevel = int.Parse((X.SelectNodes("MaxLevel")[0])["Value"].InnerText);
-			gunData.fDamage = float.Parse((X.SelectNodes("Damage")[0])["Value"].InnerText);
+			gunData.fDamage = float.Parse((X.SelectNodes("Damage")[0])["Value"].InnerText, CultureInfo.InvariantCulture);
 			gunData.iBullet = int.Parse((X.SelectNodes("Bullet")[0])["Value"].InnerText);
 			gunData.iTotalBullet = int.Parse((X.SelectNodes("TotalBullet")[0])["Value"].InnerText);
-			gunData.fDuration = float.Parse((X.SelectNodes("Duration")[0])["Value"].InnerText);
-			gunData.fUpgradeDamage = float.Parse((X.SelectNodes("UpgradeDamage")[0])["Value"].InnerText);
+			gunData.fDuration = float.Parse((X.SelectNodes("Duration")[0])["Value"].InnerText, CultureInfo.InvariantCulture);
+			gunData.fUpgradeDamage = float.Parse((X.SelectNodes("UpgradeDamage")[0])["Value"].InnerText, CultureInfo.InvariantCulture);
 			gunData.iUpgradeBullet = int.Parse((X.SelectNodes("UpgradeBullet")[0])["Value"].InnerText);
-			gunData.fUpgradeShootingSpeed = float.Parse((X.SelectNodes("UpgradeShootingSpeed")[0])["Value"].InnerText);
-			gunData.fUpgradeDuration = float.Parse((X.SelectNodes("UpgradeDuration")[0])["Value"].InnerText);
+			gunData.fUpgradeShootingSpeed = float.Parse((X.SelectNodes("UpgradeShootingSpeed")[0])["Value"].InnerText, CultureInfo.InvariantCulture);
+			gunData.fUpgradeDuration = float.Parse((X.SelectNodes("UpgradeDuration")[0])["Value"].InnerText, CultureInfo.InvariantCulture);
 			gunData.iUpgradeTotalBullet = int.Parse((X.SelectNodes("UpgradeTotalBullet")[0])["Value"].InnerText);
 			
 			m_arrGunData.Add(gunData);

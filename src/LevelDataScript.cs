@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Xml;
+using System.Globalization;
 
 //-------------------------------
 //------- Level Setting----------
@@ -44,8 +45,8 @@ public class LevelDataScript
 			level.iId = int.Parse((X.SelectNodes("ID")[0])["Value"].InnerText);
 			level.strLevel = (X.SelectNodes("Level")[0])["Value"].InnerText;
 			level.iScore = int.Parse((X.SelectNodes("Score")[0])["Value"].InnerText);
-			level.fPlusExp = float.Parse((X.SelectNodes("PlusExp")[0])["Value"].InnerText);
-			level.fPlusHealth = float.Parse((X.SelectNodes("PlusHealth")[0])["Value"].InnerText);
+			level.fPlusExp = float.Parse((X.SelectNodes("PlusExp")[0])["Value"].InnerText, CultureInfo.InvariantCulture);
+			level.fPlusHealth = float.Parse((X.SelectNodes("PlusHealth")[0])["Value"].InnerText, CultureInfo.InvariantCulture);
 			
 			arrLevelData.Add(level);
 		}

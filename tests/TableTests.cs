@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.IO;
 using Xunit;
 
@@ -115,5 +116,26 @@ public class TableTests
 		Assert.Empty(arrList[1]);
 		Assert.Equal(new ObjectiveData { iSet = 0, iGroup = 1, iId = 3, iKind = 6, bAlwaysCheck = true, iValue1 = 5, iExp = 300, iGp = 150 }, arrList[0][2]);
 		Assert.Equal(new int[] { 2, 0, 0, 0, 0 }, (int[])Private.Get(objective, "m_arrSetGroupCount"));
+	}
+
+	[Fact]
+	public void FractionsReadTheSameUnderACommaDecimalCulture()
+	{
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		try
+		{
+			CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+			LevelDataScript level = new LevelDataScript();
+			level.Init();
+			GunDataScript gun = new GunDataScript();
+			gun.Init();
+
+			Assert.Equal(1.1f, ((Level)((ArrayList)Private.Get(level, "arrLevelData"))[1]).fPlusExp);
+			Assert.Equal(0.02f, ((GunData)((ArrayList)Private.Get(gun, "m_arrGunData"))[1]).fUpgradeShootingSpeed);
+		}
+		finally
+		{
+			CultureInfo.CurrentCulture = culture;
+		}
 	}
 }
