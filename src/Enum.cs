@@ -1,7 +1,4 @@
 using UnityEngine;
-using System.Xml.Serialization;
-using System.Net.Sockets;
-using System.IO.Compression;
 
 public enum ITEM
 {

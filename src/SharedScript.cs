@@ -1,5 +1,4 @@
 using UnityEngine;
-using System.Xml.Serialization;
 
 /// <summary>
 /// Holds one material and an object array; Start and Update are empty.
